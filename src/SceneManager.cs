@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class SceneManager
+{
+    public void Load(string scene)
+    {
+        Application.LoadLevel(scene);
+    }
+}
